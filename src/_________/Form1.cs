@@ -67,8 +67,8 @@ namespace ТестТекст
         }
         void Load_Click(object sender, EventArgs e)
         {
-            string CloseInText = File.ReadAllText("НЛП.txt");
-            using (StreamReader sr = new StreamReader("НЛП.txt"))
+            string CloseInText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt"));
+            using (StreamReader sr = new StreamReader(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt")))
             {
                 int lineIndex = 0;
                 String line;
