@@ -1,0 +1,122 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ТестТекст
+{
+    // Drives Form1 through its own controls, as a user does.
+    public class Form1Tests
+    {
+        static Form1 Open()
+        {
+            var form = new Form1();
+            form.Show();
+            return form;
+        }
+
+        static void Type(Form1 form, string text)
+        {
+            form.Controls["textBox1"].Text = text;
+        }
+
+        static void Click(Form1 form, string button)
+        {
+            ((Button)form.Controls[button]).PerformClick();
+        }
+
+        static string[] Words(Form1 form, string list)
+        {
+            return ((ListBox)form.Controls[list]).Items.Cast<string>().ToArray();
+        }
+
+        static string SavedFile()
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt");
+        }
+
+        [Fact]
+        public void TypingShowsCodeAndWordsOfTheCodeAndItsNeighbours()
+        {
+            using (var form = Open())
+            {
+                Type(form, "Игра");
+                Assert.Equal("Ваш код: 15", form.Controls["YourCode"].Text);
+                Assert.Equal(new[] { "Игра" }, Words(form, "Word1"));
+                Assert.Equal(new[] { "Мир", "Дача", "Мгла", "Люди" }, Words(form, "Word2"));
+                Assert.Equal(new[] { "Путь", "Вода", "Лёд" }, Words(form, "Word3"));
+
+                Type(form, "");
+                Assert.Equal("Ваш код: 0", form.Controls["YourCode"].Text);
+                Assert.Empty(Words(form, "Word1"));
+                Assert.Empty(Words(form, "Word2"));
+                Assert.Empty(Words(form, "Word3"));
+            }
+        }
+
+        [Fact]
+        public void AddedWordJoinsTheWordsOfItsCode()
+        {
+            using (var form = Open())
+            {
+                Type(form, "Кот");
+                Click(form, "button1");
+                Type(form, "");
+                Type(form, "Кот");
+                Assert.Equal(new[] { "Свет", "Кот" }, Words(form, "Word1"));
+            }
+        }
+
+        [Fact]
+        public void SaveWritesEveryCodeOnItsLineBesideTheExe()
+        {
+            using (var form = Open())
+            {
+                File.Delete(SavedFile());
+                Type(form, "Кот");
+                Click(form, "button1");
+                var closer = new Timer { Interval = 200 };
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    {
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                Click(form, "Save");
+                closer.Stop();
+
+                string[] lines = File.ReadAllLines(SavedFile());
+                Assert.Equal(400, lines.Length);
+                Assert.Equal("Свет, Кот", lines[12]);
+            }
+        }
+
+        [Fact]
+        public void LoadReadsTheListsBackFromBesideTheExe()
+        {
+            string folder = Environment.CurrentDirectory;
+            File.WriteAllLines(SavedFile(), Enumerable.Repeat("", 14).Concat(new[] { "Зима", "Лето, Осень", "Весна" }));
+            using (var form = Open())
+            {
+                try
+                {
+                    Environment.CurrentDirectory = Path.GetTempPath();
+                    Click(form, "Load");
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = folder;
+                }
+                Type(form, "Игра");
+                Assert.Equal(new[] { "Лето", "Осень" }, Words(form, "Word1"));
+                Assert.Equal(new[] { "Зима" }, Words(form, "Word2"));
+                Assert.Equal(new[] { "Весна" }, Words(form, "Word3"));
+            }
+        }
+    }
+}
