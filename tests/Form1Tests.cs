@@ -33,6 +33,31 @@ namespace ТестТекст
             return ((ListBox)form.Controls[list]).Items.Cast<string>().ToArray();
         }
 
+        // Clicks the button and closes the message box that it opens; tells whether one was open.
+        static bool ClickAndCloseBox(Form1 form, string button)
+        {
+            bool closed = false;
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                {
+                    box.Close();
+                    closed = true;
+                }
+            };
+            closer.Start();
+            try
+            {
+                Click(form, button);
+            }
+            finally
+            {
+                closer.Dispose();
+            }
+            return closed;
+        }
+
         static string SavedFile()
         {
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt");
@@ -78,17 +103,7 @@ namespace ТестТекст
                 File.Delete(SavedFile());
                 Type(form, "Кот");
                 Click(form, "button1");
-                var closer = new Timer { Interval = 200 };
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
-                    {
-                        box.Close();
-                    }
-                };
-                closer.Start();
-                Click(form, "Save");
-                closer.Stop();
+                Assert.True(ClickAndCloseBox(form, "Save"));
 
                 string[] lines = File.ReadAllLines(SavedFile());
                 Assert.Equal(400, lines.Length);
@@ -100,9 +115,12 @@ namespace ТестТекст
         public void LoadReadsTheListsBackFromBesideTheExe()
         {
             string folder = Environment.CurrentDirectory;
-            File.WriteAllLines(SavedFile(), Enumerable.Repeat("", 14).Concat(new[] { "Зима", "Лето, Осень", "Весна" }));
             using (var form = Open())
             {
+                File.Delete(SavedFile());
+                Assert.True(ClickAndCloseBox(form, "Load"));
+
+                File.WriteAllLines(SavedFile(), Enumerable.Repeat("", 14).Concat(new[] { "Зима", "Лето, Осень", "Весна" }));
                 try
                 {
                     Environment.CurrentDirectory = Path.GetTempPath();

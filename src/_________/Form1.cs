@@ -67,6 +67,11 @@ namespace ТестТекст
         }
         void Load_Click(object sender, EventArgs e)
         {
+            if (!File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt")))
+            {
+                MessageBox.Show("Файл со словами не найден в папке с exeшником. Сначала сохрани список!");
+                return;
+            }
             string CloseInText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt"));
             using (StreamReader sr = new StreamReader(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt")))
             {
