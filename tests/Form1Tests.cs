@@ -11,6 +11,9 @@ namespace ТестТекст
     // Drives Form1 through its own controls, as a user does.
     public class Form1Tests
     {
+        const string Phrase399 = "Хороший человек любит Отечество Беларусь Природу Религию Добро Солнце Огонь Холод Свет и Товарищей";
+        const string Phrase400 = "Хороший человек любит Отечество Беларусь Природу Религию Добро Солнце Огонь Правду Свет и Товарищей";
+
         static Form1 Open()
         {
             var form = new Form1();
@@ -79,6 +82,10 @@ namespace ТестТекст
                 Assert.Empty(Words(form, "Word1"));
                 Assert.Empty(Words(form, "Word2"));
                 Assert.Empty(Words(form, "Word3"));
+
+                Type(form, Phrase399);
+                Assert.Equal("Ваш код: 399", form.Controls["YourCode"].Text);
+                Assert.Empty(Words(form, "Word3"));
             }
         }
 
@@ -92,6 +99,19 @@ namespace ТестТекст
                 Type(form, "");
                 Type(form, "Кот");
                 Assert.Equal(new[] { "Свет", "Кот" }, Words(form, "Word1"));
+
+                Type(form, Phrase400);
+                Click(form, "button1");
+                Type(form, "");
+                Type(form, Phrase400);
+                Assert.Equal(new[] { Phrase400.Replace(" ", "") }, Words(form, "Word1"));
+
+                string pasted = string.Concat(Enumerable.Repeat("Lorem ipsum ", 40));
+                Type(form, pasted);
+                Click(form, "button1");
+                Type(form, "");
+                Type(form, pasted);
+                Assert.Equal(new[] { pasted.Replace(" ", "") }, Words(form, "Word1"));
             }
         }
 
@@ -115,12 +135,14 @@ namespace ТестТекст
         public void LoadReadsTheListsBackFromBesideTheExe()
         {
             string folder = Environment.CurrentDirectory;
+            string longWord = string.Concat(Enumerable.Repeat("Правда", 80));
             using (var form = Open())
             {
                 File.Delete(SavedFile());
                 Assert.True(ClickAndCloseBox(form, "Load"));
 
-                File.WriteAllLines(SavedFile(), Enumerable.Repeat("", 14).Concat(new[] { "Зима", "Лето, Осень", "Весна" }));
+                File.WriteAllLines(SavedFile(), Enumerable.Repeat("", 14).Concat(new[] { "Зима", "Лето, Осень", "Весна" })
+                    .Concat(Enumerable.Repeat("", 383)).Concat(new[] { longWord }));
                 try
                 {
                     Environment.CurrentDirectory = Path.GetTempPath();
@@ -134,6 +156,9 @@ namespace ТестТекст
                 Assert.Equal(new[] { "Лето", "Осень" }, Words(form, "Word1"));
                 Assert.Equal(new[] { "Зима" }, Words(form, "Word2"));
                 Assert.Equal(new[] { "Весна" }, Words(form, "Word3"));
+
+                Type(form, Phrase400);
+                Assert.Equal(new[] { longWord }, Words(form, "Word1"));
             }
         }
     }

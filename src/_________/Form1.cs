@@ -80,6 +80,10 @@ namespace ТестТекст
                 while ((line = sr.ReadLine()) != null)
                 {
                     Console.WriteLine(line);
+                    if (lineIndex == Close.Length)
+                    {
+                        Array.Resize(ref Close, lineIndex + 1);
+                    }
                     Close[lineIndex] = line;
                     lineIndex++;
                 }
@@ -109,6 +113,7 @@ namespace ТестТекст
             string T = "";
             using (StringReader sr = new StringReader(str))
             {
+                Array.Resize(ref b, Math.Max(b.Length, str.Length));
                 sr.Read(b, 0, str.Length);
                 for (int i = 0; i < str.Length; i++)
                 {
@@ -149,10 +154,20 @@ namespace ТестТекст
                     g = g + 9; 
                     }
                 }
+                if (g + 1 >= Close.Length)
+                {
+                    int n = Close.Length;
+                    Array.Resize(ref Close, g + 2);
+                    for (int i = n; i < Close.Length; i++)
+                    {
+                        Close[i] = "";
+                    }
+                }
 
                 T = "";
                 using (StringReader sr2 = new StringReader(Close[g]))
                 {
+                    Array.Resize(ref b, Math.Max(b.Length, Close[g].Length));
                     sr2.Read(b, 0, Close[g].Length);
                     for (int i = 0; i < Close[g].Length; i++)
                     {
@@ -176,6 +191,7 @@ namespace ТестТекст
                 {
                     using (StringReader sr2 = new StringReader(Close[g - 1]))
                     {
+                        Array.Resize(ref b, Math.Max(b.Length, Close[g - 1].Length));
                         sr2.Read(b, 0, Close[g - 1].Length);
                         for (int i = 0; i < Close[g - 1].Length; i++)
                         {
@@ -198,6 +214,7 @@ namespace ТестТекст
                 T = "";
                 using (StringReader sr2 = new StringReader(Close[g + 1]))
                 {
+                    Array.Resize(ref b, Math.Max(b.Length, Close[g + 1].Length));
                     sr2.Read(b, 0, Close[g + 1].Length);
                     for (int i = 0; i < Close[g + 1].Length; i++)
                     {
@@ -222,7 +239,7 @@ namespace ТестТекст
 
         private void button1_Click(object sender, EventArgs e)
         {
-            Close[g] += ", " + textBox1.Text;
+            Close[g] += (Close[g] == "" ? "" : ", ") + textBox1.Text;
         }
     }
 }
