@@ -72,7 +72,6 @@ namespace ТестТекст
                 MessageBox.Show("Файл со словами не найден в папке с exeшником. Сначала сохрани список!");
                 return;
             }
-            string CloseInText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt"));
             using (StreamReader sr = new StreamReader(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt")))
             {
                 int lineIndex = 0;
@@ -98,8 +97,7 @@ namespace ТестТекст
             {
                 TextSave += Close[i] + "\n";
             }
-            string path2 = AppDomain.CurrentDomain.BaseDirectory;
-            File.WriteAllText(Path.Combine(path2, "НЛП.txt"), TextSave.ToString());
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "НЛП.txt"), TextSave);
             MessageBox.Show("Файл со словами сохранён в ту же папку, где и exeшник. Не переименовывай его!");
         }
 
